@@ -61,5 +61,13 @@ namespace HexEditBox
 		[DispId(1610809377)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void AddCode([In] byte bData);
+
+		public virtual extern event __HexEdit_ChangeEventHandler Change;
+
+		public virtual extern event __HexEdit_ClickEventHandler Click;
+
+		public virtual extern event __HexEdit_DblClickEventHandler DblClick;
+
+		public virtual extern event __HexEdit_GetFocusEventHandler GetFocus;
 	}
 }
