@@ -28,6 +28,8 @@ public class AxHexEditArrayTests
 	public void IndexExtenderRules()
 	{
 		var array = new HexEditArray();
+		var changes = 0;
+		array.Change += (sender, e) => changes++;
 		var box0 = new AxHexEdit();
 		array.SetIndex(box0, 0);
 
@@ -37,6 +39,11 @@ public class AxHexEditArrayTests
 		array.ResetIndex(box0);
 		Assert.Equal(-1, array.GetIndex(box0));
 		Assert.False(array.ShouldSerializeIndex(box0));
+
+		array.SetIndex(box0, 2);
+		Assert.Same(box0, array[2]);
+		new AxHexEditEventMulticaster(box0).Change();
+		Assert.Equal(1, changes);
 	}
 
 	[Fact]

@@ -1,6 +1,6 @@
 // Stand-in for BaseOcxArray of the VB6 compatibility library (Microsoft.VisualBasic.Compatibility),
 // which no registry serves. It holds only what AxHexEditArray calls: the index of each control in a
-// VB6-style control array, with HookUpControlEvents run once for each control new to the array.
+// VB6-style control array, with HookUpControlEvents run once for each control.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -10,6 +10,7 @@ namespace Microsoft.VisualBasic.Compatibility.VB6
 	public abstract class BaseOcxArray : Component
 	{
 		private readonly Dictionary<object, short> indexes = new Dictionary<object, short>();
+		private readonly HashSet<object> hooked = new HashSet<object>();
 
 		protected BaseOcxArray()
 		{
@@ -23,20 +24,20 @@ namespace Microsoft.VisualBasic.Compatibility.VB6
 		protected abstract Type GetControlInstanceType();
 
 		/// <summary>
-		/// Called once for each control new to the array; the base has no events to hook.
+		/// Called once for each control; the base has no events to hook.
 		/// </summary>
 		protected virtual void HookUpControlEvents(object o)
 		{
 		}
 
 		/// <summary>
-		/// o holds Index from now on, leaving any index it had.
+		/// o holds Index from now on, leaving any index it had. Its events are hooked up only the
+		/// first time, so a control given an index again after ResetIndex is not hooked twice.
 		/// </summary>
 		protected void BaseSetIndex(object o, short Index, bool fIsSorted)
 		{
-			bool isNew = !indexes.ContainsKey(o);
 			indexes[o] = Index;
-			if (isNew)
+			if (hooked.Add(o))
 			{
 				HookUpControlEvents(o);
 			}
