@@ -530,9 +530,7 @@ namespace AxRWM600XLib
 			{
 				throw new AxHost.InvalidActiveXStateException("gnetPolling", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short _retVal = default(short);
-			_retVal = this.ocx.gnetPolling(nAddr);
-			return _retVal;
+			return this.ocx.gnetPolling(nAddr);
 		}
 
 		public virtual bool gnetReset()
@@ -541,9 +539,7 @@ namespace AxRWM600XLib
 			{
 				throw new AxHost.InvalidActiveXStateException("gnetReset", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _retVal = default(bool);
-			_retVal = this.ocx.gnetReset();
-			return _retVal;
+			return this.ocx.gnetReset();
 		}
 
 		/// <summary>
@@ -557,9 +553,7 @@ namespace AxRWM600XLib
 			{
 				throw new AxHost.InvalidActiveXStateException("isoInventory", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _retVal = default(bool);
-			_retVal = this.ocx.isoInventory(maskLength, maskValue, ref pDSFID, pUID);
-			return _retVal;
+			return this.ocx.isoInventory(maskLength, maskValue, ref pDSFID, pUID);
 		}
 
 		public virtual bool isoInventoryEx(short aFI, short maskLength, short maskValue, ref short pDSFID, int pUID)
@@ -568,9 +562,7 @@ namespace AxRWM600XLib
 			{
 				throw new AxHost.InvalidActiveXStateException("isoInventoryEx", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _retVal = default(bool);
-			_retVal = this.ocx.isoInventoryEx(aFI, maskLength, maskValue, ref pDSFID, pUID);
-			return _retVal;
+			return this.ocx.isoInventoryEx(aFI, maskLength, maskValue, ref pDSFID, pUID);
 		}
 
 		public virtual bool isoStayQuiet(int pUID)
@@ -579,9 +571,7 @@ namespace AxRWM600XLib
 			{
 				throw new AxHost.InvalidActiveXStateException("isoStayQuiet", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _retVal = default(bool);
-			_retVal = this.ocx.isoStayQuiet(pUID);
-			return _retVal;
+			return this.ocx.isoStayQuiet(pUID);
 		}
 
 		public virtual bool isoSelect(int pUID)
@@ -590,9 +580,7 @@ namespace AxRWM600XLib
 			{
 				throw new AxHost.InvalidActiveXStateException("isoSelect", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _retVal = default(bool);
-			_retVal = this.ocx.isoSelect(pUID);
-			return _retVal;
+			return this.ocx.isoSelect(pUID);
 		}
 
 		public virtual bool isoGetSystemInformation(int pINFO)
@@ -601,9 +589,7 @@ namespace AxRWM600XLib
 			{
 				throw new AxHost.InvalidActiveXStateException("isoGetSystemInformation", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _retVal = default(bool);
-			_retVal = this.ocx.isoGetSystemInformation(pINFO);
-			return _retVal;
+			return this.ocx.isoGetSystemInformation(pINFO);
 		}
 
 		public virtual bool isoLockBlock(short nBlock)
@@ -612,9 +598,7 @@ namespace AxRWM600XLib
 			{
 				throw new AxHost.InvalidActiveXStateException("isoLockBlock", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _retVal = default(bool);
-			_retVal = this.ocx.isoLockBlock(nBlock);
-			return _retVal;
+			return this.ocx.isoLockBlock(nBlock);
 		}
 
 		/// <summary>
@@ -628,9 +612,7 @@ namespace AxRWM600XLib
 			{
 				throw new AxHost.InvalidActiveXStateException("isoReadMultipleBlock", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short _retVal = default(short);
-			_retVal = this.ocx.isoReadMultipleBlock(nBlock, nCount, pBlockBuf);
-			return _retVal;
+			return this.ocx.isoReadMultipleBlock(nBlock, nCount, pBlockBuf);
 		}
 
 		/// <summary>
@@ -643,9 +625,7 @@ namespace AxRWM600XLib
 			{
 				throw new AxHost.InvalidActiveXStateException("isoWriteMultipleBlock", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short _retVal = default(short);
-			_retVal = this.ocx.isoWriteMultipleBlock(nBlock, nCount, pBlockBuf);
-			return _retVal;
+			return this.ocx.isoWriteMultipleBlock(nBlock, nCount, pBlockBuf);
 		}
 
 		public virtual bool isoWriteAFI(short aFI)
@@ -654,9 +634,7 @@ namespace AxRWM600XLib
 			{
 				throw new AxHost.InvalidActiveXStateException("isoWriteAFI", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _retVal = default(bool);
-			_retVal = this.ocx.isoWriteAFI(aFI);
-			return _retVal;
+			return this.ocx.isoWriteAFI(aFI);
 		}
 
 		public virtual bool isoResetToReady(int pUID)
@@ -665,9 +643,7 @@ namespace AxRWM600XLib
 			{
 				throw new AxHost.InvalidActiveXStateException("isoResetToReady", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _retVal = default(bool);
-			_retVal = this.ocx.isoResetToReady(pUID);
-			return _retVal;
+			return this.ocx.isoResetToReady(pUID);
 		}
 
 		public virtual bool isoLockAFI()
@@ -676,9 +652,7 @@ namespace AxRWM600XLib
 			{
 				throw new AxHost.InvalidActiveXStateException("isoLockAFI", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _retVal = default(bool);
-			_retVal = this.ocx.isoLockAFI();
-			return _retVal;
+			return this.ocx.isoLockAFI();
 		}
 
 		public virtual bool isoWriteDSFID(short dSFID)
@@ -687,9 +661,7 @@ namespace AxRWM600XLib
 			{
 				throw new AxHost.InvalidActiveXStateException("isoWriteDSFID", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _retVal = default(bool);
-			_retVal = this.ocx.isoWriteDSFID(dSFID);
-			return _retVal;
+			return this.ocx.isoWriteDSFID(dSFID);
 		}
 
 		public virtual bool isoLockDSFID()
@@ -698,9 +670,7 @@ namespace AxRWM600XLib
 			{
 				throw new AxHost.InvalidActiveXStateException("isoLockDSFID", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _retVal = default(bool);
-			_retVal = this.ocx.isoLockDSFID();
-			return _retVal;
+			return this.ocx.isoLockDSFID();
 		}
 
 		/// <summary>
@@ -712,9 +682,7 @@ namespace AxRWM600XLib
 			{
 				throw new AxHost.InvalidActiveXStateException("isoIsBlockLock", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _retVal = default(bool);
-			_retVal = this.ocx.isoIsBlockLock(nBlock, ref bLock);
-			return _retVal;
+			return this.ocx.isoIsBlockLock(nBlock, ref bLock);
 		}
 
 		/// <summary>
@@ -727,9 +695,7 @@ namespace AxRWM600XLib
 			{
 				throw new AxHost.InvalidActiveXStateException("iso15693", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short _retVal = default(short);
-			_retVal = this.ocx.iso15693(flags, command, pParameters, parameterSize, pResponse, responseSize);
-			return _retVal;
+			return this.ocx.iso15693(flags, command, pParameters, parameterSize, pResponse, responseSize);
 		}
 
 		public virtual bool Power(int lON)
@@ -738,9 +704,7 @@ namespace AxRWM600XLib
 			{
 				throw new AxHost.InvalidActiveXStateException("Power", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _retVal = default(bool);
-			_retVal = this.ocx.Power(lON);
-			return _retVal;
+			return this.ocx.Power(lON);
 		}
 
 		/// <summary>
@@ -777,9 +741,7 @@ namespace AxRWM600XLib
 			{
 				throw new AxHost.InvalidActiveXStateException("GetStockUID", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _retVal = default(bool);
-			_retVal = this.ocx.GetStockUID(nIndex, pUID);
-			return _retVal;
+			return this.ocx.GetStockUID(nIndex, pUID);
 		}
 
 		public virtual bool isoWriteSingleBlock(short nBlock, int pBuf)
@@ -788,9 +750,7 @@ namespace AxRWM600XLib
 			{
 				throw new AxHost.InvalidActiveXStateException("isoWriteSingleBlock", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _retVal = default(bool);
-			_retVal = this.ocx.isoWriteSingleBlock(nBlock, pBuf);
-			return _retVal;
+			return this.ocx.isoWriteSingleBlock(nBlock, pBuf);
 		}
 
 		/// <summary>
@@ -803,9 +763,7 @@ namespace AxRWM600XLib
 			{
 				throw new AxHost.InvalidActiveXStateException("isoReadSingleBlock", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _retVal = default(bool);
-			_retVal = this.ocx.isoReadSingleBlock(nBlock, ref bLock, pBuf);
-			return _retVal;
+			return this.ocx.isoReadSingleBlock(nBlock, ref bLock, pBuf);
 		}
 
 		/// <summary>
@@ -817,9 +775,7 @@ namespace AxRWM600XLib
 			{
 				throw new AxHost.InvalidActiveXStateException("get_PIO", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short _retVal = default(short);
-			_retVal = this.ocx.get_PIO(index);
-			return _retVal;
+			return this.ocx.get_PIO(index);
 		}
 
 		/// <summary>
@@ -856,9 +812,7 @@ namespace AxRWM600XLib
 			{
 				throw new AxHost.InvalidActiveXStateException("gnetQuery", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _retVal = default(bool);
-			_retVal = this.ocx.gnetQuery(function, lpParam, paramSize, ref response, lpBuf, ref bufSize);
-			return _retVal;
+			return this.ocx.gnetQuery(function, lpParam, paramSize, ref response, lpBuf, ref bufSize);
 		}
 
 		public virtual bool isoReadSingleBlockEx(short nBlock, ref int bLock, int pBuf)
@@ -867,9 +821,7 @@ namespace AxRWM600XLib
 			{
 				throw new AxHost.InvalidActiveXStateException("isoReadSingleBlockEx", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _retVal = default(bool);
-			_retVal = this.ocx.isoReadSingleBlockEx(nBlock, ref bLock, pBuf);
-			return _retVal;
+			return this.ocx.isoReadSingleBlockEx(nBlock, ref bLock, pBuf);
 		}
 
 		public virtual bool isoIsBlockLockEx(short nBlock, ref int bLock)
@@ -878,9 +830,7 @@ namespace AxRWM600XLib
 			{
 				throw new AxHost.InvalidActiveXStateException("isoIsBlockLockEx", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _retVal = default(bool);
-			_retVal = this.ocx.isoIsBlockLockEx(nBlock, ref bLock);
-			return _retVal;
+			return this.ocx.isoIsBlockLockEx(nBlock, ref bLock);
 		}
 
 		public virtual void isoStockRefresh()
@@ -898,9 +848,7 @@ namespace AxRWM600XLib
 			{
 				throw new AxHost.InvalidActiveXStateException("EnumCommPort", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string _retVal = default(string);
-			_retVal = this.ocx.EnumCommPort(index);
-			return _retVal;
+			return this.ocx.EnumCommPort(index);
 		}
 
 		/// <summary>
