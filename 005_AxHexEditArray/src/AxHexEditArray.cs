@@ -46,8 +46,7 @@ namespace AxHexEditArray
             /// </summary>
             public short GetIndex(AxHexEditBox.AxHexEdit o)
             {
-                short returnValue = BaseGetIndex(o);
-                return returnValue;
+                return BaseGetIndex(o);
             }
 
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -59,8 +58,7 @@ namespace AxHexEditArray
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public bool ShouldSerializeIndex(AxHexEditBox.AxHexEdit o)
             {
-                bool returnValue = BaseShouldSerializeIndex(o);
-                return returnValue;
+                return BaseShouldSerializeIndex(o);
             }
 
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -74,16 +72,14 @@ namespace AxHexEditArray
                 get {
                     // The cast holds because GetControlInstanceType names AxHexEdit as the element
                     // type of this array.
-                    AxHexEditBox.AxHexEdit returnValue = (AxHexEditBox.AxHexEdit)BaseGetItem(Index);
-                    return returnValue;
+                    return (AxHexEditBox.AxHexEdit)BaseGetItem(Index);
                 }
             }
             protected override System.Type GetControlInstanceType()
             {
                 // This type has to match the type used in the ProvideProperty attribute and in the
                 // casts in this class.
-                System.Type returnValue = typeof(AxHexEditBox.AxHexEdit);
-                return returnValue;
+                return typeof(AxHexEditBox.AxHexEdit);
             }
             // hooks up the event handlers to the newly loaded control
             // called each time a new control is added to the array
