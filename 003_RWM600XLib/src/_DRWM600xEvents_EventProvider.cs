@@ -26,7 +26,7 @@ namespace RWM600XLib
 			// the last handler was removed, and the list is created with it. So the list is
 			// non-null exactly while a connection point is held.
 			m_ConnectionPointContainer.FindConnectionPoint(ref g,  out tmp);
-			m_ConnectionPoint		= (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp;
+			m_ConnectionPoint		= tmp;
 			m_aEventSinkHelpers		= new System.Collections.ArrayList();
 		}
 
