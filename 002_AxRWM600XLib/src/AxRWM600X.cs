@@ -556,13 +556,13 @@ namespace AxRWM600XLib
 			return this.ocx.isoInventory(maskLength, maskValue, ref pDSFID, pUID);
 		}
 
-		public virtual bool isoInventoryEx(short aFI, short maskLength, short maskValue, ref short pDSFID, int pUID)
+		public virtual bool isoInventoryEx(short afi, short maskLength, short maskValue, ref short pDSFID, int pUID)
 		{
 			if ((this.ocx == null))
 			{
 				throw new AxHost.InvalidActiveXStateException("isoInventoryEx", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			return this.ocx.isoInventoryEx(aFI, maskLength, maskValue, ref pDSFID, pUID);
+			return this.ocx.isoInventoryEx(afi, maskLength, maskValue, ref pDSFID, pUID);
 		}
 
 		public virtual bool isoStayQuiet(int pUID)
@@ -628,13 +628,13 @@ namespace AxRWM600XLib
 			return this.ocx.isoWriteMultipleBlock(nBlock, nCount, pBlockBuf);
 		}
 
-		public virtual bool isoWriteAFI(short aFI)
+		public virtual bool isoWriteAFI(short afi)
 		{
 			if ((this.ocx == null))
 			{
 				throw new AxHost.InvalidActiveXStateException("isoWriteAFI", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			return this.ocx.isoWriteAFI(aFI);
+			return this.ocx.isoWriteAFI(afi);
 		}
 
 		public virtual bool isoResetToReady(int pUID)
@@ -655,13 +655,13 @@ namespace AxRWM600XLib
 			return this.ocx.isoLockAFI();
 		}
 
-		public virtual bool isoWriteDSFID(short dSFID)
+		public virtual bool isoWriteDSFID(short dsfid)
 		{
 			if ((this.ocx == null))
 			{
 				throw new AxHost.InvalidActiveXStateException("isoWriteDSFID", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			return this.ocx.isoWriteDSFID(dSFID);
+			return this.ocx.isoWriteDSFID(dsfid);
 		}
 
 		public virtual bool isoLockDSFID()
